@@ -1,0 +1,10 @@
+namespace Cameras
+{
+    /// <summary>
+    /// A boolean parameter, identified by ParamType.
+    /// </summary>
+    public interface IBoolean : IBaseParam
+    {
+        bool Value { get; }
+    }
+}
