@@ -54,6 +54,43 @@ namespace Cameras
     }
 
     /// <summary>
+    /// 连接方式
+    /// </summary>
+    public enum EnumConnectionMethod
+    {
+        /// <summary>
+        /// USB连接
+        /// </summary>
+        USB = 0,
+
+        /// <summary>
+        /// 网络连接
+        /// </summary>
+        GigE = 1,
+
+        /// <summary>
+        /// 采集卡和串口连接
+        /// </summary>
+        CameraLink = 2
+    }
+
+    /// <summary>
+    /// 参数类型
+    /// </summary>
+    public enum EnumParamType
+    {
+        /// <summary>
+        /// 触发方式
+        /// </summary>
+        TriggerMode = 0,
+
+        /// <summary>
+        /// 触发有效信号
+        /// </summary>
+        TriggerActivation = 1
+    }
+
+    /// <summary>
     /// 设置开始采图事件
     /// </summary>
     public delegate void GrabStartedEvent();
