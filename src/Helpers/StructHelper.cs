@@ -1,4 +1,6 @@
+using System;
 using System.Runtime.InteropServices;
+using System.Text;
 
 namespace Cameras.Helpers
 {
@@ -21,6 +23,15 @@ namespace Cameras.Helpers
             {
                 handle.Free();
             }
+        }
+
+        /// <summary>
+        /// 取以零填充的字段中第一个零字节之前的ASCII文本
+        /// </summary>
+        public static string ToText(byte[] bytes)
+        {
+            int length = Array.IndexOf(bytes, (byte)0);
+            return Encoding.ASCII.GetString(bytes, 0, length < 0 ? bytes.Length : length);
         }
     }
 }
