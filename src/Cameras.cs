@@ -1,5 +1,4 @@
 using Cameras.InterfaceImpl;
-using Cameras.Interfaces;
 
 namespace Cameras
 {

@@ -1,5 +1,3 @@
-using Cameras.Helpers;
-
 namespace Cameras
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using Cameras.Structs;
 using System.Runtime.InteropServices;
 
 namespace Cameras.Structs
